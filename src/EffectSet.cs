@@ -71,6 +71,7 @@ namespace Axplayer
             // The speed scale runs from 0 to 3 times, replacing the 0–100 range set in the
             // designer.
             pryProgressBar1.Max = 3f;// 范围上限
+            ucCheckBox1.Checked = form1.playerSet.IsEnablePlayerSpeed;// 倍速开启
             if (ucCheckBox1.Checked == true)
                 pryProgressBar1.ProgressBarValue = form1.playerSet.PlayerSpeed;// 倍速播放
             else
@@ -95,7 +96,6 @@ namespace Axplayer
             pryRadioButton2.Click += new EventHandler(RadioButtonClick);// 自定义事件
             pryRadioButton3.Click += new EventHandler(RadioButtonClick);// 自定义事件
             // checkBox初始值
-            ucCheckBox1.Checked = form1.playerSet.IsEnablePlayerSpeed;// 倍速开启
             ucCheckBox2.Checked = form1.playerSet.IsEnableEnhancedImageQuality;// 画质增强开启
 
             #endregion 切换参数
