@@ -81,6 +81,7 @@ namespace AxAPlayer3Lib
         public int Play()
         {
             if (source.Length == 0) return -1;//没有打开的源
+            if (Current >= Duration) SetPosition(0);//停在结尾时从头播放
             SetState(5);
             return 0;
         }
@@ -102,7 +103,7 @@ namespace AxAPlayer3Lib
 
         public int GetPosition()
         {
-            if (state == 5 && Current >= Duration) Close();//播放到结尾
+            if (state == 5 && Current >= Duration) SetState(0);//播放到结尾：停在结尾，就绪
             return Current;
         }
 
