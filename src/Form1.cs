@@ -169,9 +169,10 @@ namespace Axplayer
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            pryProgressBar1.Max = axPlayer1.GetDuration();
-            pryProgressBar1.ProgressBarValue = axPlayer1.GetPosition();
-            label1.Text = PublicClass.TimeConversion(axPlayer1.GetDuration(), axPlayer1.GetPosition());
+            int duration = axPlayer1.GetDuration(), position = axPlayer1.GetPosition();//进度条和时间显示同一时刻
+            pryProgressBar1.Max = duration;
+            pryProgressBar1.ProgressBarValue = position;
+            label1.Text = PublicClass.TimeConversion(duration, position);
         }
 
         private void pryLabel1_Click(object sender, EventArgs e)
