@@ -106,24 +106,33 @@ namespace Axplayer.Tests
         }
 
         /// <summary>
-        /// 像用户那样启动程序（Program.Main，在自己的界面线程上），在主窗口里读出结果后关闭它
+        /// 像用户那样启动程序（Program.Main，在自己的界面线程上）；消息循环第一次空闲时（窗口已加载、显示）读出结果并关闭主窗口
         /// </summary>
         protected static T RunProgram<T>(string[] args, Func<Form1, T> read)
         {
             MethodInfo main = typeof(Form1).Assembly.GetType("Axplayer.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
-            Thread thread = new Thread(() => main.Invoke(null, new object[] { args }));
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Form1 form = null;
-            for (int i = 0; i < 200 && form == null; i++)
+            T result = default(T);
+            Exception error = null;
+            Thread thread = new Thread(() =>
             {
-                Thread.Sleep(50);
-                form = Application.OpenForms.OfType<Form1>().FirstOrDefault(f => f.IsHandleCreated && f.Visible);
-            }
-            Assert.NotNull(form);
-            T result = (T)form.Invoke(new Func<T>(() => read(form)));
-            form.Invoke(new Action(form.Close));
-            Assert.True(thread.Join(10000));
+                EventHandler idle = null;
+                idle = (sender, e) =>
+                {
+                    Form1 form = Application.OpenForms.OfType<Form1>().FirstOrDefault();
+                    if (form == null) return;
+                    Application.Idle -= idle;
+                    try { result = read(form); }
+                    catch (Exception exception) { error = exception; }
+                    form.Close();
+                };
+                Application.Idle += idle;
+                main.Invoke(null, new object[] { args });
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;//主窗口没出现时不让测试进程挂住
+            thread.Start();
+            Assert.True(thread.Join(20000));
+            if (error != null) throw error;
             return result;
         }
     }
