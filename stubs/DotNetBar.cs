@@ -139,13 +139,17 @@ namespace DevComponents.DotNetBar
             int x = 0;
             for (int i = 0; i < Tabs.Count; i++)
             {
-                Font font = i == selectedTabIndex && SelectedTabFont != null ? SelectedTabFont : Font;
-                int width = TextRenderer.MeasureText(Tabs[i].Text ?? "", font).Width + 16;
+                int width = TextRenderer.MeasureText(Tabs[i].Text ?? "", HeaderFont(i)).Width + 16;
                 bounds[i] = new Rectangle(x, 2, width, StripHeight - 2);
                 x += width + 2;
             }
             return bounds;
         }
+
+        /// <summary>
+        /// 标签头的字体：选中的用 SelectedTabFont
+        /// </summary>
+        Font HeaderFont(int index) => index == selectedTabIndex && SelectedTabFont != null ? SelectedTabFont : Font;
 
         int HeaderAt(Point point) => Array.FindIndex(HeaderBounds(), r => r.Contains(point));
 
@@ -192,8 +196,7 @@ namespace DevComponents.DotNetBar
                     g.FillRectangle(brush, bounds[i]);
                 }
                 g.DrawRectangle(Pens.SteelBlue, bounds[i]);
-                Font font = i == selectedTabIndex && SelectedTabFont != null ? SelectedTabFont : Font;
-                TextRenderer.DrawText(g, Tabs[i].Text, font, bounds[i], Tabs[i].TextColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                TextRenderer.DrawText(g, Tabs[i].Text, HeaderFont(i), bounds[i], Tabs[i].TextColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
             }
             base.OnPaint(e);
         }
