@@ -32,11 +32,11 @@ namespace Axplayer
             // OverflowException in Convert.ToUInt32.
             uint TotalHour = Convert.ToUInt32(TotalTime / 3600000);
             uint TotalMinute = Convert.ToUInt32(TotalTime - TotalHour * 3600000) / 60000;
-            uint TotalSecond = Convert.ToUInt32(Math.Ceiling(Convert.ToDouble(Convert.ToUInt32(TotalTime - TotalHour * 3600000 - TotalMinute * 60000) / 1000)));//总共时间
+            uint TotalSecond = Convert.ToUInt32(Math.Ceiling(Convert.ToDouble(Convert.ToUInt32(TotalTime - TotalHour * 3600000 - TotalMinute * 60000)) / 1000));//总共时间
 
             uint CurrentHour = Convert.ToUInt32(CurrentTime / 3600000);
             uint CurrentMinute = Convert.ToUInt32(CurrentTime - CurrentHour * 3600000) / 60000;
-            uint CurrentSecond = Convert.ToUInt32(Math.Ceiling(Convert.ToDouble(Convert.ToUInt32(CurrentTime - CurrentHour * 3600000 - CurrentMinute * 60000) / 1000)));//当前时间
+            uint CurrentSecond = Convert.ToUInt32(Math.Ceiling(Convert.ToDouble(Convert.ToUInt32(CurrentTime - CurrentHour * 3600000 - CurrentMinute * 60000)) / 1000));//当前时间
 
             return string.Format("{0}:{1}:{2}/{3}:{4}:{5}", TotalHour, TotalMinute, TotalSecond, CurrentHour, CurrentMinute, CurrentSecond);
         }

@@ -17,9 +17,10 @@ namespace Axplayer.Tests
         #region PublicClass
 
         [Fact]
-        public void TimeConversion_SplitsMillisecondsIntoHoursMinutesAndCutSeconds()
+        public void TimeConversion_SplitsMillisecondsIntoHoursMinutesAndRoundsSecondsUp()
         {
-            Assert.Equal("1:2:3/0:1:1", PublicClass.TimeConversion(3723500, 61500));
+            Assert.Equal("1:2:4/0:1:2", PublicClass.TimeConversion(3723500, 61500));
+            Assert.Equal("0:1:0/0:0:1", PublicClass.TimeConversion(60000, 1000));//整秒不进位
             Assert.Equal("0:0:0/0:0:0", PublicClass.TimeConversion(0, 0));
             Assert.Throws<OverflowException>(() => PublicClass.TimeConversion(1000, -1));
         }
