@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Numerics;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -40,9 +41,9 @@ namespace Axplayer
                 }
             }
             // Sorting by number puts "seg2.ts" before "seg10.ts", where a plain string sort would
-            // not. int.Parse throws if a name has no digits or if its digit run does not fit in an
-            // int. Names with the same number keep no particular order between them.
-            FileList = FileList.OrderBy(s => int.Parse(Regex.Match(s,"\\d+").Value)).ToList();//对列表按数字排序
+            // not. A digit run of any length is read whole, and a name with no digits counts as 0.
+            // Names with the same number keep no particular order between them.
+            FileList = FileList.OrderBy(s => BigInteger.Parse("0" + Regex.Match(s,"\\d+").Value)).ToList();//对列表按数字排序，没有数字的算作0
             return FileList;//返回列表数据
         }
 

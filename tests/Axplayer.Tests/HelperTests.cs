@@ -108,10 +108,10 @@ namespace Axplayer.Tests
             Video("seg2.ts");
             Video("seg1.TS");
             Video("seg3.mp4");
-            Assert.Equal(new[] { "seg2.ts", "seg10.ts" }, Helper.DisplayAllFile(Folder).Select(Path.GetFileName));
+            Video("seg12345678901.ts");//超出 int
+            Video("segment.ts");//没有数字：算作0
+            Assert.Equal(new[] { "segment.ts", "seg2.ts", "seg10.ts", "seg12345678901.ts" }, Helper.DisplayAllFile(Folder).Select(Path.GetFileName));
             Assert.Empty(Helper.DisplayAllFile(""));
-            Video("segment.ts");
-            Assert.Throws<FormatException>(() => Helper.DisplayAllFile(Folder));//没有数字的名称
         }
 
         [Fact]
