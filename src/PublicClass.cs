@@ -170,11 +170,11 @@ namespace Axplayer
             //循环集合当中每一个元素
             foreach (FileSystemInfo file in files)
             {
-                // The recursive call's result is discarded, so files in subfolders never appear in
-                // the returned dictionary.
+                // Files in subfolders, at any depth, are added to the same dictionary.
                 if (file is DirectoryInfo)//如果是一个文件夹
                 {
-                    QueryFile(file.FullName);//获取该路径下类表
+                    foreach (KeyValuePair<string, string> item in QueryFile(file.FullName))//获取该路径下类表
+                        EpisodeList[item.Key] = item.Value;//加入列表
                 }
                 else
                 {
@@ -182,9 +182,9 @@ namespace Axplayer
                     //不是文件夹，肯定是文件，文件名和完整路径
                     string txt = file.FullName;
                     string FileName = "";
-                    // A file with no dot keeps an empty name, and its suffix becomes the whole
-                    // path, so it is not added.
-                    if (txt.LastIndexOf(".") > 0)
+                    // A file with no dot in its name keeps an empty name, and its suffix is not a
+                    // video's, so it is not added.
+                    if (txt.LastIndexOf(".") > txt.LastIndexOf("\\"))
                     {
                         FileName = txt.Substring(txt.LastIndexOf("\\") + 1, txt.LastIndexOf(".") - (txt.LastIndexOf("\\") + 1));//获取文件名
                     }
@@ -192,9 +192,9 @@ namespace Axplayer
                     string suffixName = txt.Substring(txt.LastIndexOf(".") + 1, txt.Length - txt.LastIndexOf(".") - 1);//获取文件后缀名
                     if (suffixName == "mp4" || suffixName == "avi" || suffixName == "rmvb")
                     {
-                        // Add throws an ArgumentException if two files share a name with different
-                        // extensions, for example "ep1.mp4" and "ep1.avi".
-                        EpisodeList.Add(FileName, txt);//将文件名和路径加入列表
+                        // Two files that share a name with different extensions, for example
+                        // "ep1.mp4" and "ep1.avi", keep one entry: the one found last.
+                        EpisodeList[FileName] = txt;//将文件名和路径加入列表
                     }
                 }
             }

@@ -57,20 +57,17 @@ namespace Axplayer.Tests
         }
 
         [Fact]
-        public void QueryFile_MapsNamesToPaths_ForMp4AviRmvbOnly_AndRejectsTwoFilesOfOneName()
+        public void QueryFile_MapsNamesToPaths_ForMp4AviRmvbOnly_InTheFolderAndItsSubfolders()
         {
             string mp4 = Video("one.mp4");
             string rmvb = Video("two.rmvb");
             Video("three.mkv");
             Video("four.AVI");
             Video("five");
-            Video(Path.Combine("sub", "six.mp4"));
+            string sub = Video(Path.Combine("sub", "deep", "six.mp4"));
             var list = PublicClass.QueryFile(Folder);
-            Assert.Equal(new[] { mp4, rmvb }, list.Values.OrderBy(p => p.Length));
+            Assert.Equal(new[] { mp4, rmvb, sub }, list.Values.OrderBy(p => p.Length));
             Assert.Equal(Path.ChangeExtension(mp4, null), list.First(p => p.Value == mp4).Key);//在 Linux 上名称带目录：按 '\' 截取
-
-            Video("one.avi");
-            Assert.Throws<ArgumentException>(() => PublicClass.QueryFile(Folder));
         }
 
         [Fact]

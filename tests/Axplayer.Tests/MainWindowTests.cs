@@ -104,10 +104,10 @@ namespace Axplayer.Tests
             Video("c.rmvb");
             Video("d.txt");
             Video("E.MP4");//扩展名区分大小写
-            Video(Path.Combine("sub", "f.mp4"));//子目录不列出
+            Video(Path.Combine("sub", "f.mp4"));//子目录也列出
             Form1 form = Show(new Form1(first));
             ListBox list = Field<ListBox>(form, "listBox1");
-            Assert.Equal(new[] { "a", "b", "c" }, list.Items.Cast<string>().Select(Path.GetFileName).OrderBy(n => n));
+            Assert.Equal(new[] { "a", "b", "c", "f" }, list.Items.Cast<string>().Select(Path.GetFileName).OrderBy(n => n));
 
             Click(Field<Panel>(form, "panelPlayerList"));
             Assert.True(list.Visible);
