@@ -105,8 +105,6 @@ namespace Axplayer
             //-----------------------------------------AR播放模式设置---------------------------------
             if (form1.playerSet.IsEnabledAR == true)
             {
-                // 设置为无效果
-                form1.axPlayer1.SetConfig(2402, "0");
                 // 获取播放VR状态
                 switch (form1.axPlayer1.GetConfig(2402))
                 {

@@ -153,13 +153,17 @@ namespace Axplayer.Tests
             Assert.Equal("0", form.axPlayer1.GetConfig(2401));//重启后才生效
             popup.Close();
 
+            popup = OpenSettings(form);
+            Assert.True(Field<PryRadioButton>(popup, "pryRadioButton11").IsChecked);//再打开时显示选中的模式
+            Assert.Equal("15", form.axPlayer1.GetConfig(2402));
+            popup.Close();
+
             using (Form1 next = Show(new Form1()))
             {
                 Assert.Equal("1", next.axPlayer1.GetConfig(2401));
                 popup = OpenSettings(next);
                 Assert.True(Field<PryRadioButton>(popup, "pryRadioButton4").Enabled);
-                Assert.True(Field<PryRadioButton>(popup, "pryRadioButton4").IsChecked);//打开时回到无效果
-                Assert.Equal("0", next.axPlayer1.GetConfig(2402));
+                Assert.True(Field<PryRadioButton>(popup, "pryRadioButton4").IsChecked);//新启动的引擎：无效果
             }
         }
 
