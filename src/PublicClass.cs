@@ -51,10 +51,10 @@ namespace Axplayer
 
             try
             {
-                // Join happens only when the thread is exactly Running. A thread that is sleeping,
-                // waiting or not yet started is not waited for, and any exception here is
+                // Join waits for any started thread that has not ended, running, sleeping or
+                // waiting. A thread not yet started is not waited for, and any exception here is
                 // swallowed.
-                if (ThreadName.ThreadState == System.Threading.ThreadState.Running)
+                if (ThreadName.IsAlive)
                     ThreadName.Join();
             }
             catch (Exception)

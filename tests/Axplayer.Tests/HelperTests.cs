@@ -71,7 +71,7 @@ namespace Axplayer.Tests
         }
 
         [Fact]
-        public void WaitThreadEnd_WaitsForARunningThread_AndIgnoresNone()
+        public void WaitThreadEnd_WaitsForARunningOrSleepingThread_AndIgnoresNone()
         {
             PublicClass.WaitThreadEnd(null);
             bool done = false;
@@ -80,6 +80,13 @@ namespace Axplayer.Tests
             SpinWait.SpinUntil(() => thread.ThreadState == ThreadState.Running, 1000);
             PublicClass.WaitThreadEnd(thread);
             Assert.True(done);
+
+            done = false;
+            thread = new Thread(() => { Thread.Sleep(300); done = true; }) { IsBackground = true };
+            thread.Start();
+            SpinWait.SpinUntil(() => (thread.ThreadState & ThreadState.WaitSleepJoin) != 0, 1000);
+            PublicClass.WaitThreadEnd(thread);
+            Assert.True(done);//睡眠中的后台线程也等
         }
 
         [Fact]
