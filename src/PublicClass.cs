@@ -128,12 +128,12 @@ namespace Axplayer
         public static string TextIntercept(string text,string StartText)
         {
             string str = "";
-            // With text "a.mp4.mp4" and StartText ".mp4", the result is "a", because the cut is at
-            // the first occurrence. The last occurrence must be past index 0, so a string that
-            // starts with StartText gives an empty result.
+            // With text "a.mp4.mp4" and StartText ".mp4", the result is "a.mp4", because the cut is
+            // at the last occurrence. It must be past index 0, so a string that is only StartText,
+            // or has it only at the start, gives an empty result.
             if (text.LastIndexOf(StartText) > 0)
             {
-                str = text.Substring(0, text.IndexOf(StartText));//获取文件名称
+                str = text.Substring(0, text.LastIndexOf(StartText));//获取文件名称
             }
             return str;
         }

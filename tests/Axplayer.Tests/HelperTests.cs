@@ -39,10 +39,10 @@ namespace Axplayer.Tests
         }
 
         [Fact]
-        public void TextIntercept_CutsAtTheFirstMatch_OnlyWhenItIsNotAtTheStart()
+        public void TextIntercept_CutsAtTheLastMatch_OnlyWhenItIsNotAtTheStart()
         {
             Assert.Equal("10", PublicClass.TextIntercept("10秒", "秒"));
-            Assert.Equal("a", PublicClass.TextIntercept("a.mp4.mp4", ".mp4"));
+            Assert.Equal("a.mp4", PublicClass.TextIntercept("a.mp4.mp4", ".mp4"));
             Assert.Equal("", PublicClass.TextIntercept("秒10", "秒"));
             Assert.Equal("", PublicClass.TextIntercept("10", "秒"));
         }
