@@ -77,13 +77,15 @@ namespace Axplayer
             string aPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory) + FileName;//获取程序目录下的文件路径
 
             // A missing file gives null, so callers must supply defaults. A corrupt or
-            // incompatible file throws, and the stream is then left open.
+            // incompatible file throws, and the stream is closed all the same.
             if (FileExist(FileName))//判断文件是否存在
             {
-                FileStream fileStream = new FileStream(aPath, FileMode.Open);//创建FileStream
-                BinaryFormatter binaryFormatter = new BinaryFormatter();//二进制转换
-                aClass = binaryFormatter.Deserialize(fileStream);
-                fileStream.Close();
+                using (FileStream fileStream = new FileStream(aPath, FileMode.Open))//创建FileStream
+                {
+                    BinaryFormatter binaryFormatter = new BinaryFormatter();//二进制转换
+                    aClass = binaryFormatter.Deserialize(fileStream);
+                    fileStream.Close();
+                }
             }
             return aClass;//返回类
         }
@@ -96,15 +98,17 @@ namespace Axplayer
         public static void Save(Object ObjectClass, string FileName)
         {
             // A null object writes nothing and leaves any existing file untouched. Otherwise the
-            // file is overwritten, and a failed Serialize leaves it truncated and open.
+            // file is overwritten, and a failed Serialize leaves it truncated, but closed.
             string aPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory) + FileName;//获取程序目录下的文件路径
 
             if (ObjectClass != null)
             {
-                FileStream fileStream = new FileStream(aPath, FileMode.Create);//创建FileStream
-                BinaryFormatter binaryFormatter = new BinaryFormatter();//二进制转换
-                binaryFormatter.Serialize(fileStream, ObjectClass);
-                fileStream.Close();
+                using (FileStream fileStream = new FileStream(aPath, FileMode.Create))//创建FileStream
+                {
+                    BinaryFormatter binaryFormatter = new BinaryFormatter();//二进制转换
+                    binaryFormatter.Serialize(fileStream, ObjectClass);
+                    fileStream.Close();
+                }
             }
         }
 
