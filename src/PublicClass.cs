@@ -243,6 +243,7 @@ namespace Axplayer
                 g.DrawPolygon(roundBigPen, points);
                 g.FillPolygon(brush, points);
             }
+            g.Dispose(); roundBigPen.Dispose(); brush.Dispose();//释放画图资源
         }
 
         /// <summary>
@@ -265,6 +266,7 @@ namespace Axplayer
             Point[] points1 = { new Point(7, 16), new Point(15, 23), new Point(15, 10) };
             g.DrawPolygon(roundBigPen, points1);
             g.FillPolygon(brush, points1);
+            g.Dispose(); roundBigPen.Dispose(); brush.Dispose();//释放画图资源
         }
 
         /// <summary>
@@ -288,6 +290,7 @@ namespace Axplayer
             Point[] points2 = { new Point(27, 16), new Point(20, 23), new Point(20, 10) };
             g.DrawPolygon(roundBigPen, points2);
             g.FillPolygon(brush, points2);
+            g.Dispose(); roundBigPen.Dispose(); brush.Dispose();//释放画图资源
         }
 
         /// <summary>
@@ -323,6 +326,7 @@ namespace Axplayer
             Rectangle recet6 = new Rectangle(17, 23, 2, 1);
             g.DrawRectangle(roundBigPen, recet6);
             g.FillRectangle(brush, recet6);
+            g.Dispose(); roundBigPen.Dispose(); brush.Dispose();//释放画图资源
         }
 
         /// <summary>
@@ -347,7 +351,7 @@ namespace Axplayer
             // speaker body sits at (9, 15), size 6×6, and the cone spans x 15 to 21.
             int RectangleWidth = (36 - DisplayMargin * 2) / 3;//矩形的宽度
 
-            g.DrawRectangle(new Pen(new SolidBrush(BackColor), 1), new Rectangle(new Point(DisplayMargin, DisplayMargin + ((36 - DisplayMargin * 2) / 3)), new Size(RectangleWidth, RectangleWidth)));//画左边矩形
+            using (Pen pen = new Pen(brush, 1)) g.DrawRectangle(pen, new Rectangle(new Point(DisplayMargin, DisplayMargin + ((36 - DisplayMargin * 2) / 3)), new Size(RectangleWidth, RectangleWidth)));//画左边矩形
             g.FillRectangle(brush, new Rectangle(new Point(DisplayMargin, DisplayMargin + ((36 - DisplayMargin * 2) / 3)), new Size(RectangleWidth, RectangleWidth)));//填充左边矩形
 
             Point[] points1 = { new Point(DisplayMargin + RectangleWidth, DisplayMargin + RectangleWidth), new Point(DisplayMargin + RectangleWidth * 2, DisplayMargin), new Point(DisplayMargin + RectangleWidth * 2, 36 - DisplayMargin), new Point(DisplayMargin + RectangleWidth, DisplayMargin + RectangleWidth * 2) };
@@ -362,9 +366,10 @@ namespace Axplayer
             }
             else if (Convert.ToByte(SoundSilent) == 1)//声音大小
             {
-                g.DrawLine(new Pen(new SolidBrush(BackColor), 1.5f), 5 + DisplayMargin + RectangleWidth * 2, DisplayMargin + RectangleWidth, 10 + DisplayMargin + RectangleWidth * 2, DisplayMargin + RectangleWidth * 2);
-                g.DrawLine(new Pen(new SolidBrush(BackColor), 1.5f), 10 + DisplayMargin + RectangleWidth * 2, DisplayMargin + RectangleWidth, 5 + DisplayMargin + RectangleWidth * 2, DisplayMargin + RectangleWidth * 2);
+                using (Pen pen = new Pen(brush, 1.5f)) g.DrawLine(pen, 5 + DisplayMargin + RectangleWidth * 2, DisplayMargin + RectangleWidth, 10 + DisplayMargin + RectangleWidth * 2, DisplayMargin + RectangleWidth * 2);
+                using (Pen pen = new Pen(brush, 1.5f)) g.DrawLine(pen, 10 + DisplayMargin + RectangleWidth * 2, DisplayMargin + RectangleWidth, 5 + DisplayMargin + RectangleWidth * 2, DisplayMargin + RectangleWidth * 2);
             }
+            g.Dispose(); roundBigPen.Dispose(); brush.Dispose();//释放画图资源
         }
 
         /// <summary>
@@ -386,6 +391,7 @@ namespace Axplayer
             // solid block.
             g.DrawRectangle(roundBigPen, rectangle);
             g.FillRectangle(brush, rectangle);
+            g.Dispose(); roundBigPen.Dispose(); brush.Dispose();//释放画图资源
         }
         #endregion
         #endregion
