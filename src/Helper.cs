@@ -171,9 +171,8 @@ namespace Axplayer
         public static void RunBat(string Path,string FileName)
         {
             Process p = new Process();
-            // string.Format with no arguments returns Path unchanged, except that braces in it
-            // throw a FormatException.
-            string strPath = string.Format(Path);
+            // The folder is taken as it is, braces included.
+            string strPath = Path;
             p.StartInfo.WorkingDirectory = strPath;
             p.StartInfo.FileName = FileName;
             // The batch file always receives the single argument "10".
