@@ -195,17 +195,17 @@ namespace Axplayer
         /// <returns></returns>
         public static string GetTime()
         {
-            // The parts are not zero-padded, so the length varies. For example, 1 Feb 2024 and 11
-            // Jan 2024 at the same time of day both start "2024111…", and two results can collide.
-            // DateTime.Now is read once per part, so the value can straddle a tick.
+            // Each part is zero-padded, so the result is always 17 digits, for example
+            // "20240111093005007". DateTime.Now is read once, so all parts are of one instant.
+            DateTime now = DateTime.Now;//当前时间
             StringBuilder TimeText = new StringBuilder();
-            TimeText.Append(DateTime.Now.Year.ToString());
-            TimeText.Append(DateTime.Now.Month.ToString());
-            TimeText.Append(DateTime.Now.Day.ToString());
-            TimeText.Append(DateTime.Now.Hour.ToString());
-            TimeText.Append(DateTime.Now.Minute.ToString());
-            TimeText.Append(DateTime.Now.Second.ToString());
-            TimeText.Append(DateTime.Now.Millisecond.ToString());
+            TimeText.Append(now.Year.ToString("0000"));
+            TimeText.Append(now.Month.ToString("00"));
+            TimeText.Append(now.Day.ToString("00"));
+            TimeText.Append(now.Hour.ToString("00"));
+            TimeText.Append(now.Minute.ToString("00"));
+            TimeText.Append(now.Second.ToString("00"));
+            TimeText.Append(now.Millisecond.ToString("000"));
             return TimeText.ToString();
         }
     }
