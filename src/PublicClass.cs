@@ -32,11 +32,11 @@ namespace Axplayer
             // OverflowException in Convert.ToUInt32.
             uint TotalHour = Convert.ToUInt32(TotalTime / 3600000);
             uint TotalMinute = Convert.ToUInt32(TotalTime - TotalHour * 3600000) / 60000;
-            uint TotalSecond = Convert.ToUInt32(Math.Ceiling(Convert.ToDouble(Convert.ToUInt32(TotalTime - TotalHour * 3600000 - TotalMinute * 60000)) / 1000));//总共时间
+            uint TotalSecond = Convert.ToUInt32(Math.Ceiling(Convert.ToDouble(TotalTime - TotalHour * 3600000 - TotalMinute * 60000) / 1000));//总共时间
 
             uint CurrentHour = Convert.ToUInt32(CurrentTime / 3600000);
             uint CurrentMinute = Convert.ToUInt32(CurrentTime - CurrentHour * 3600000) / 60000;
-            uint CurrentSecond = Convert.ToUInt32(Math.Ceiling(Convert.ToDouble(Convert.ToUInt32(CurrentTime - CurrentHour * 3600000 - CurrentMinute * 60000)) / 1000));//当前时间
+            uint CurrentSecond = Convert.ToUInt32(Math.Ceiling(Convert.ToDouble(CurrentTime - CurrentHour * 3600000 - CurrentMinute * 60000) / 1000));//当前时间
 
             return string.Format("{0}:{1}:{2}/{3}:{4}:{5}", TotalHour, TotalMinute, TotalSecond, CurrentHour, CurrentMinute, CurrentSecond);
         }
@@ -71,10 +71,9 @@ namespace Axplayer
         public static object Read(string FileName)
         {
             object aClass = null;//建立类
-            // Path.Combine with one argument returns that argument, so FileName is simply appended
-            // to BaseDirectory. BaseDirectory ends with a separator, so FileName must not start
-            // with one.
-            string aPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory) + FileName;//获取程序目录下的文件路径
+            // FileName is appended to BaseDirectory, which ends with a separator, so FileName must
+            // not start with one.
+            string aPath = AppDomain.CurrentDomain.BaseDirectory + FileName;//获取程序目录下的文件路径
 
             // A missing file gives null, so callers must supply defaults. A corrupt or
             // incompatible file throws, and the stream is closed all the same.
@@ -99,7 +98,7 @@ namespace Axplayer
         {
             // A null object writes nothing and leaves any existing file untouched. Otherwise the
             // file is overwritten, and a failed Serialize leaves it truncated, but closed.
-            string aPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory) + FileName;//获取程序目录下的文件路径
+            string aPath = AppDomain.CurrentDomain.BaseDirectory + FileName;//获取程序目录下的文件路径
 
             if (ObjectClass != null)
             {
@@ -119,8 +118,8 @@ namespace Axplayer
         /// <returns>文件是否存在</returns>
         public static bool FileExist(string FileName)
         {
-            string aPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory) + FileName;//获取程序目录下的文件路径
-            return System.IO.File.Exists(aPath) ? true : false;
+            string aPath = AppDomain.CurrentDomain.BaseDirectory + FileName;//获取程序目录下的文件路径
+            return File.Exists(aPath);
         }
 
         /// <summary>
@@ -149,7 +148,7 @@ namespace Axplayer
         /// <returns>返回文件夹路径</returns>
         public static string FolderExist(string FolderName)
         {
-            string aPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory) + FolderName;//获取程序目录下的文件夹路径
+            string aPath = AppDomain.CurrentDomain.BaseDirectory + FolderName;//获取程序目录下的文件夹路径
             if (!Directory.Exists(aPath))
                 Directory.CreateDirectory(aPath);
             return aPath;
@@ -222,9 +221,9 @@ namespace Axplayer
             g.InterpolationMode = InterpolationMode.HighQualityBicubic;//设置插值模式
             g.CompositingQuality = CompositingQuality.HighQuality; //设置合成质量
             // The coordinates assume a control of about 36×36 pixels.
-            Rectangle iJaQuanQuan = new Rectangle(2, 2, 30, 30);//画出外圈
+            Rectangle outerCircle = new Rectangle(2, 2, 30, 30);//画出外圈
             Pen roundBigPen = new Pen(BackColor, 2);//画笔设置                                          
-            g.DrawEllipse(roundBigPen, iJaQuanQuan);//绘制外圆
+            g.DrawEllipse(roundBigPen, outerCircle);//绘制外圆
             Brush brush = new SolidBrush(BackColor);//画刷
             // Styles 4 and 5 draw the pause bars. Styles 0, 2 and 3 draw the play triangle. Any
             // other value draws only the circle.
@@ -351,8 +350,8 @@ namespace Axplayer
             // speaker body sits at (9, 15), size 6×6, and the cone spans x 15 to 21.
             int RectangleWidth = (36 - DisplayMargin * 2) / 3;//矩形的宽度
 
-            using (Pen pen = new Pen(brush, 1)) g.DrawRectangle(pen, new Rectangle(new Point(DisplayMargin, DisplayMargin + ((36 - DisplayMargin * 2) / 3)), new Size(RectangleWidth, RectangleWidth)));//画左边矩形
-            g.FillRectangle(brush, new Rectangle(new Point(DisplayMargin, DisplayMargin + ((36 - DisplayMargin * 2) / 3)), new Size(RectangleWidth, RectangleWidth)));//填充左边矩形
+            using (Pen pen = new Pen(brush, 1)) g.DrawRectangle(pen, new Rectangle(new Point(DisplayMargin, DisplayMargin + RectangleWidth), new Size(RectangleWidth, RectangleWidth)));//画左边矩形
+            g.FillRectangle(brush, new Rectangle(new Point(DisplayMargin, DisplayMargin + RectangleWidth), new Size(RectangleWidth, RectangleWidth)));//填充左边矩形
 
             Point[] points1 = { new Point(DisplayMargin + RectangleWidth, DisplayMargin + RectangleWidth), new Point(DisplayMargin + RectangleWidth * 2, DisplayMargin), new Point(DisplayMargin + RectangleWidth * 2, 36 - DisplayMargin), new Point(DisplayMargin + RectangleWidth, DisplayMargin + RectangleWidth * 2) };
             g.DrawPolygon(roundBigPen, points1);//三角形外框
