@@ -32,7 +32,6 @@ namespace Axplayer
                 return FileList;
             }
             string[] files = Directory.GetFiles(path);//读取目录下文件集
-            StringBuilder str = new StringBuilder();
             foreach (var item in files)
             {
                 if (IsSuffixName(item))
@@ -171,12 +170,10 @@ namespace Axplayer
         public static void RunBat(string Path,string FileName)
         {
             Process p = new Process();
-            // The folder is taken as it is, braces included.
-            string strPath = Path;
-            p.StartInfo.WorkingDirectory = strPath;
+            p.StartInfo.WorkingDirectory = Path;
             p.StartInfo.FileName = FileName;
             // The batch file always receives the single argument "10".
-            p.StartInfo.Arguments = string.Format("10");
+            p.StartInfo.Arguments = "10";
             p.StartInfo.CreateNoWindow = true;
             p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             p.Start();
