@@ -75,7 +75,7 @@ namespace Axplayer
             if (ucCheckBox1.Checked == true)
                 pryProgressBar1.ProgressBarValue = form1.playerSet.PlayerSpeed;// 倍速播放
             else
-                pryProgressBar1.ProgressBarValue = (float)Math.Round((Convert.ToDouble(form1.axPlayer1.GetConfig(104))) / 100, 01); // 进度条值
+                pryProgressBar1.ProgressBarValue = (float)Math.Round(Convert.ToDouble(form1.axPlayer1.GetConfig(104)) / 100, 1); // 进度条值
             pryProgressBar1.ToolTipText = "倍";// 进度条显示文字
             pryProgressBar1.Click += new EventHandler(ProgressBarClick);// 进度条单击事件
             pryProgressBar1.MouseMove += new MouseEventHandler(ProgressBarMouse);// 进度条拖动事件
@@ -144,8 +144,8 @@ namespace Axplayer
             ucCheckBox3.Checked = form1.playerSet.IsEnabledAR;// AR播放开启
 
             // 是否启用组件
-            for (int i = 04; i <= 11; i++)
-                (this.Controls.Find("pryRadioButton" + i, true)[0] as PryRadioButton).Enabled = ucCheckBox3.Checked ? true : false;
+            for (int i = 4; i <= 11; i++)
+                (this.Controls.Find("pryRadioButton" + i, true)[0] as PryRadioButton).Enabled = ucCheckBox3.Checked;
 
             pryRadioButton4.CheckedChangeEvent += new EventHandler(VRRadioButtonClick);// 自定义事件
             pryRadioButton5.CheckedChangeEvent += new EventHandler(VRRadioButtonClick);// 自定义事件
@@ -201,9 +201,9 @@ namespace Axplayer
             form1.playerSet.IsEnabledAR = ucCheckBox3.Checked;// AR播放开启
             // The quality bar value is rounded to a whole number; for example, 74.6 becomes 75.
             form1.playerSet.QualityScreenshot = Convert.ToInt16(pryProgressBar2.ProgressBarValue);// 截图质量
-            form1.playerSet.ScreenshotPath = textBoxEx1.Text.Trim().ToString();// 截图保存路径
-            form1.playerSet.ScreenRecordingPath = textBoxEx2.Text.Trim().ToString();// 录屏保存路径
-            form1.playerSet.GifInterceptPath = textBoxEx3.Text.Trim().ToString();// Gif截取保存路径
+            form1.playerSet.ScreenshotPath = textBoxEx1.Text.Trim();// 截图保存路径
+            form1.playerSet.ScreenRecordingPath = textBoxEx2.Text.Trim();// 录屏保存路径
+            form1.playerSet.GifInterceptPath = textBoxEx3.Text.Trim();// Gif截取保存路径
             form1.playerSet.ScreenshotOutputFormat = comboBoxEx1.SelectedItem.ToString();// 截屏输出格式
             // Stored as 1-based to match the -1 applied when loading.
             form1.playerSet.ScreenshotOutputFormatIndex = comboBoxEx1.SelectedIndex + 1;// 截图文件输出格式选择索引值
@@ -211,7 +211,7 @@ namespace Axplayer
             PublicClass.Save(form1.playerSet, "PlayerSet.pry");
             // After saving, the settings are read back so that form1 holds the stored copy. If the
             // read yields null, the in-memory settings stay.
-            if ((PlayerSet)PublicClass.Read("PlayerSet.pry") != null)
+            if (PublicClass.Read("PlayerSet.pry") != null)
             {
                 form1.playerSet = (PlayerSet)PublicClass.Read("PlayerSet.pry");
             }
@@ -363,8 +363,8 @@ namespace Axplayer
         private void ucCheckBox3_CheckedChangeEvent(object sender, EventArgs e)
         {
             // 是否启用组件
-            for (int i = 04; i <= 11; i++)
-                (this.Controls.Find("pryRadioButton" + i, true)[0] as PryRadioButton).Enabled = ucCheckBox3.Checked ? true : false;
+            for (int i = 4; i <= 11; i++)
+                (this.Controls.Find("pryRadioButton" + i, true)[0] as PryRadioButton).Enabled = ucCheckBox3.Checked;
         }
         /// <summary>
         /// 按钮单击事件
