@@ -203,14 +203,14 @@ namespace AxAPlayer3Lib
         {
             g.Clear(Color.FromArgb(24, 24, 24));
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-            var state0 = g.Save();
+            var saved = g.Save();
             g.TranslateTransform(Width / 2f, Height / 3f);
             int.TryParse(config[304], out int rotation);
             g.RotateTransform(rotation);
             g.ScaleTransform(config[302] == "1" ? -1 : 1, config[303] == "1" ? -1 : 1);
             using (SolidBrush arrow = new SolidBrush(config[305] == "1" ? Color.Gold : Color.SteelBlue))//画质增强时更亮
                 g.FillPolygon(arrow, new[] { new Point(-30, 20), new Point(-30, -10), new Point(-45, -10), new Point(0, -40), new Point(20, -10), new Point(5, -10), new Point(5, 20) });
-            g.Restore(state0);
+            g.Restore(saved);
             string text = string.Join("\n",
                 source.Length == 0 ? "（未打开）" : source,
                 Time(Current) + " / " + Time(GetDuration()) + "    状态 " + state,
