@@ -27,9 +27,9 @@ namespace Axplayer
         /// </summary>
         public bool IsEnableEnhancedImageQuality { get; set; } = false;//是否开启画面优化
         /// <summary>
-        /// 获取或设置启用宽高比
+        /// 获取或设置启用AR播放
         /// </summary>
-        public bool IsEnabledAR { get; set; } = false;//是否启用宽高比
+        public bool IsEnabledAR { get; set; } = false;//是否启用AR播放
         /// <summary>
         /// 获取或设置画质
         /// </summary>
